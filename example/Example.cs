@@ -1,4 +1,4 @@
-#:project ../002_SolrevioFunGameGallaTia
+#:project ../Solrevio.FunGame.GallaTia
 using Rentenia.FunGame.Core.Implement;
 using Rentenia.FunGame.Core.Interface;
 using Rentenia.FunGame.Core.Library.Common.Addon;
